@@ -1,18 +1,10 @@
 using System;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.Addition;
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
-using PRIVIVAN.Api.Interfaces.Addition;
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
 using PRIVIVAN.Api.Interfaces.Schema;
-using PRIVIVAN.Api.Interfaces.Addition;
-using PRIVIVAN.Api.Interfaces.AddressBookEntity;	
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.ProductEntity;
-using PRIVIVAN.Api.Interfaces.BusinessDocumentEntity;
-using PRIVIVAN.Api.Interfaces.UserDefinedEntity.DictionaryElementEntity;
-using PRIVIVAN.Api.Interfaces.Metadata;
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
 
 

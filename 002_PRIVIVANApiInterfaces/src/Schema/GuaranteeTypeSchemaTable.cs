@@ -1,7 +1,4 @@
 using System;
-using PRIVIVAN.Api.Runtime;
-using PRIVIVAN.Api.Common;
-using PRIVIVAN.Api.Common.Schema;
 
 namespace PRIVIVAN.Api.Interfaces.Schema {
     /// <summary>
