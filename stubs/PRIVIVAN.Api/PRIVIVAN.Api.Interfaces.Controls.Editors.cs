@@ -4,4 +4,8 @@ namespace PRIVIVAN.Api.Interfaces.Controls.Editors
     public interface ITextEditor
     {
     }
+
+    public interface ICheckBoxEditor
+    {
+    }
 }

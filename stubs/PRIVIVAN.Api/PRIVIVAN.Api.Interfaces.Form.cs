@@ -4,4 +4,8 @@ namespace PRIVIVAN.Api.Interfaces.Form
     public interface IUserDefinedEntryForm
     {
     }
+
+    public interface IEntryForm
+    {
+    }
 }

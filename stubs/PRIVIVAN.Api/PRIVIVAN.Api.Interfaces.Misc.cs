@@ -8,4 +8,8 @@ namespace PRIVIVAN.Api.Interfaces.Misc
     {
         void Add(string message);
     }
+
+    public interface IProxy
+    {
+    }
 }

@@ -49,4 +49,16 @@ namespace PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator
 
         public string MemberName { get; }
     }
+
+    /// <summary>Names the host forms whose proxies implement the interface.</summary>
+    [AttributeUsage(AttributeTargets.Interface)]
+    public sealed class ApiFormAttribute : Attribute
+    {
+        public ApiFormAttribute(params string[] formIds)
+        {
+            FormIds = formIds;
+        }
+
+        public string[] FormIds { get; }
+    }
 }

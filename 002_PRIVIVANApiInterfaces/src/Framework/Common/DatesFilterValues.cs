@@ -1,8 +1,6 @@
 namespace PRIVIVAN.Api.Interfaces.Framework.Common
 {
-	using PRIVIVAN.Api.Misc;
 	using PRIVIVAN.Api.Interfaces.Misc;
-	using PRIVIVAN.Api.Entity;
 	using PRIVIVAN.Api.Interfaces.Entity;
 	using PRIVIVAN.Api.Interfaces.Framework.Common;
 	

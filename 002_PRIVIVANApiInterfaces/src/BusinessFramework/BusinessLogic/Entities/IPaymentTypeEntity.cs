@@ -1,5 +1,4 @@
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.AccountNumber;
 using PRIVIVAN.Api.Interfaces.Entity;
 
 

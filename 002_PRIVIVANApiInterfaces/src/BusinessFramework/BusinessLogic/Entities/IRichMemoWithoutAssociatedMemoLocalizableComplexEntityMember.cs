@@ -1,6 +1,4 @@
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.CommercialAndPaymentTerms;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.MassChange;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 

@@ -1,7 +1,5 @@
 using System;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.CommercialAndPaymentTerms;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.MassChange;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 

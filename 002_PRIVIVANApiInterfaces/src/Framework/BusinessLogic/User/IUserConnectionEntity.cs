@@ -1,9 +1,7 @@
 namespace PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User
 {
 	using System;
-	using PRIVIVAN.Api.Misc;
 	using PRIVIVAN.Api.Interfaces.Misc;
-	using PRIVIVAN.Api.Entity;
 	using PRIVIVAN.Api.Interfaces.Entity;
 	using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 	using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User;

@@ -1,9 +1,7 @@
 namespace PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User
 {
 	using System;
-	using PRIVIVAN.Api.Misc;
 	using PRIVIVAN.Api.Interfaces.Misc;
-	using PRIVIVAN.Api.Entity;
 	using PRIVIVAN.Api.Interfaces.Entity;
 	using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 	using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User;
@@ -46,7 +44,7 @@ namespace PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User
 		/// <summary>
 		/// Password is a complex member with no plain value property on this interface.
 		/// </summary>
-		PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.User.IPasswordComplexEntityMember Password { get; }
+		PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.IPasswordComplexEntityMember Password { get; }
 		PRIVIVAN.Api.Interfaces.Entity.IReadOnlyBoolEntityMember UnauthorizedMember { get; }
 	
 	}

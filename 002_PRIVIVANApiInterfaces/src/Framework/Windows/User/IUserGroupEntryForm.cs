@@ -1,16 +1,11 @@
 namespace PRIVIVAN.Api.Interfaces.Framework.Windows.User
 {
-	using PRIVIVAN.Api.Misc;
 	using PRIVIVAN.Api.Interfaces.Misc;
-	using PRIVIVAN.Api.Entity;
 	using PRIVIVAN.Api.Interfaces.Entity;
 	using PRIVIVAN.Api.Interfaces.Form;
 	using PRIVIVAN.Api.Interfaces.Framework.Windows.User;
 	using PRIVIVAN.Api.Interfaces.Controls;
 	using PRIVIVAN.Api.Interfaces.Controls.Editors;
-	using PRIVIVAN.Api.Interfaces.Controls.Grids;
-	using PRIVIVAN.Api.Interfaces.Controls.Images;
-	using PRIVIVAN.Api.Interfaces.Controls.ReportViewer;
 	using PRIVIVAN.Api.Interfaces.Controls.TreeList;
 	
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

@@ -1,5 +1,4 @@
 using System;
-using PRIVIVAN.Api.Main.Interfaces.Framework;
 
 namespace PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Sms.Options {
 
