@@ -29,23 +29,23 @@ namespace PRIVIVAN.Api.Interfaces.Entity
     {
     }
 
-    public interface IReadOnlyBlobEntityMember
+    public interface IReadOnlyBlobEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyBoolEntityMember
+    public interface IReadOnlyBoolEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyByteEntityMember
+    public interface IReadOnlyByteEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyComplexEntityMember
+    public interface IReadOnlyComplexEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyDecimalEntityMember
+    public interface IReadOnlyDecimalEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
@@ -57,27 +57,27 @@ namespace PRIVIVAN.Api.Interfaces.Entity
     {
     }
 
-    public interface IReadOnlyGuidEntityMember
+    public interface IReadOnlyGuidEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyInt16EntityMember
+    public interface IReadOnlyInt16EntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyInt32EntityMember
+    public interface IReadOnlyInt32EntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyMemoEntityMember
+    public interface IReadOnlyMemoEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyRichMemoEntityMember
+    public interface IReadOnlyRichMemoEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
-    public interface IReadOnlyStringEntityMember
+    public interface IReadOnlyStringEntityMember : IReadOnlyEntityMemberBase
     {
     }
 
@@ -86,6 +86,54 @@ namespace PRIVIVAN.Api.Interfaces.Entity
     }
 
     public interface IStringFileEntityCollection
+    {
+    }
+
+    public interface IEntityCollection<T>
+    {
+    }
+
+    public interface IEntityCollectionBase
+    {
+    }
+
+    public interface IGuidFileEntityCollection
+    {
+    }
+
+    public interface IReadOnlyDateEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyDateRangeEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyDateTimeEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyEntityCollection<T>
+    {
+    }
+
+    public interface IReadOnlyImageEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyInt64EntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyMultiselectionGuidEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyMultiselectionStringEntityMember : IReadOnlyEntityMemberBase
+    {
+    }
+
+    public interface IReadOnlyTimeEntityMember : IReadOnlyEntityMemberBase
     {
     }
 }

@@ -12,4 +12,10 @@ namespace PRIVIVAN.Api.Interfaces.Misc
     public interface IProxy
     {
     }
+
+    public interface IEventArgs
+    {
+    }
+
+    public delegate void IEventHandler<T>(object sender, T e);
 }

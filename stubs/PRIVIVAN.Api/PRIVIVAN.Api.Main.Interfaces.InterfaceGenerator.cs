@@ -61,4 +61,11 @@ namespace PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator
 
         public string[] FormIds { get; }
     }
+
+    /// <summary>Names the object under which the host exposes a remote method.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ApiObjectAttribute : Attribute
+    {
+        public string Name { get; set; }
+    }
 }

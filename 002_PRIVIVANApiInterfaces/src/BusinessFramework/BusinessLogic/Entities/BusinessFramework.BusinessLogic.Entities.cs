@@ -60,4 +60,44 @@ namespace PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities
 	public interface IReadOnlyLocalizableComplexEntityMember
 	{
 	}
+
+	public interface IAddressEntityBase
+	{
+	}
+
+	public interface IBankEntityBase
+	{
+	}
+
+	public interface ICivilityEntityBase
+	{
+	}
+
+	public interface IClassificationGroupEntityBase
+	{
+	}
+
+	public interface IColleagueEntityBase
+	{
+	}
+
+	public interface IColleagueFamilyEntityBase
+	{
+	}
+
+	public interface IContactEntityBase
+	{
+	}
+
+	public interface ICurrencyConversionRateEntityMember
+	{
+	}
+
+	public interface IBankAddressComplexEntityMember
+	{
+	}
+
+	public interface IColleagueAddressComplexEntityMember
+	{
+	}
 }

@@ -4,4 +4,12 @@ namespace PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase
 	public interface IFrameworkEntity
 	{
 	}
+
+	public interface ILanguageEntityMember
+	{
+	}
+
+	public interface INumberStringEntityMember
+	{
+	}
 }

@@ -1,9 +1,7 @@
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities
 {
 	using System;
-	using PRIVIVAN.Api.Misc;
 	using PRIVIVAN.Api.Interfaces.Misc;
-	using PRIVIVAN.Api.Entity;
 	using PRIVIVAN.Api.Interfaces.Entity;
 	using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
 	using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;

@@ -5,7 +5,6 @@ using System;
 using System.Runtime.InteropServices;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Reporting.Dashboards;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.AnalyticAccounting;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities

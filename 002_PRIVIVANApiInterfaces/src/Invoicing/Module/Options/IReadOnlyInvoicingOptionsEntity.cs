@@ -2,13 +2,13 @@ using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Entity;
 using System;
 using System.Runtime.InteropServices;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Ecommerce.EPages.Options;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Options.Entity;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Options.Building;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Options.Pos;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Sms.Options;
+using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Olap;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Options
 {

@@ -1,19 +1,12 @@
 using System;
 using System.Reflection;
 
-using PRIVIVAN.Api.BusinessFramework.Module;
-using PRIVIVAN.Api.BusinessFramework.Module.General;
-using PRIVIVAN.Api.BusinessFramework.Module.Options;
 
-using PRIVIVAN.Api.Common.Extensions.Reflection;
 
-using PRIVIVAN.Api.Exceptions;
 
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.Module.Options;
 
-using PRIVIVAN.Api.Interfaces.Query;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Options

@@ -12,4 +12,12 @@ namespace PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Parsing.Entities
 	public interface IProgramEntityMember
 	{
 	}
+
+	public interface IArgumentEntityCollection
+	{
+	}
+
+	public interface IFormulaTextEntityMember
+	{
+	}
 }

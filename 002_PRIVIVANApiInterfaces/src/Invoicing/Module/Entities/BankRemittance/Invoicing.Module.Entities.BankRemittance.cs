@@ -2,8 +2,6 @@
 using System;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Core;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.CommercialCode;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Settlement;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BankRemittance
@@ -133,5 +131,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BankRemittance
 		
 		#endregion
 	}
-	
+
+	public interface IBankRemittanceLineEntityCollectionBase
+	{
+	}
 }

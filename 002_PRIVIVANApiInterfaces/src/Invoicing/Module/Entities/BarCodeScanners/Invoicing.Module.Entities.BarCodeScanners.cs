@@ -152,5 +152,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BarCodeScanners
 		
 		#endregion
 	}
-	
+
+	public interface IBarCodeEntityCollection
+	{
+	}
 }

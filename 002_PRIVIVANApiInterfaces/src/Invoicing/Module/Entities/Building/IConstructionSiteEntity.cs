@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Entities;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Third;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal;
 

@@ -1,8 +1,5 @@
 using System;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Common.Entities.Matching.CompetenceMatching;
-using PRIVIVAN.Api.Interfaces.Common.Entities.Matching.EquipmentTypeMatching;
-using PRIVIVAN.Api.Interfaces.Common.Entities.Schedule;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Gantt;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;

@@ -1,3 +1,4 @@
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building {
 	using System;
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

@@ -4,13 +4,9 @@ using PRIVIVAN.Api.Main.Interfaces;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.CommonLibrary.Misc;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
-using PRIVIVAN.Api.Interfaces.Misc.Query;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentState;
 #pragma warning disable 441
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building
 {

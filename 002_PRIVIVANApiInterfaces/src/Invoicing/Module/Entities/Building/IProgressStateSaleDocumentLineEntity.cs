@@ -4,9 +4,6 @@ using PRIVIVAN.Api.Main.Interfaces;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.CommonLibrary.Misc;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
-using PRIVIVAN.Api.Interfaces.Misc.Query;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 #pragma warning disable 441

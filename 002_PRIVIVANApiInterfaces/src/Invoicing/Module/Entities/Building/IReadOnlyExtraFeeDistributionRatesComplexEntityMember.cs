@@ -2,9 +2,6 @@ using PRIVIVAN.Api.Main.Interfaces;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.CommonLibrary.Misc;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
-using PRIVIVAN.Api.Interfaces.Misc.Query;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 #pragma warning disable 441

@@ -2,12 +2,9 @@
 using System;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Core;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase;
-using PRIVIVAN.Api.Invoicing.Module.Entities.General;
-using PRIVIVAN.Api.Invoicing.Module.Entities.SaleDocument;
-using PRIVIVAN.Api.Invoicing.Module.Entities.TradeDocument;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building
 {
 	/// <summary>
@@ -278,5 +275,40 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building
 		PRIVIVAN.Api.Interfaces.Entity.IReadOnlyDecimalEntityMember VatRateMember { get; }
 		#endregion
 	}
-	
+
+	public interface IAmendmentEntityCollection
+	{
+	}
+
+	public interface IAmendmentLineEntity
+	{
+	}
+
+	public interface IAmendmentLineEntityCollection<T>
+	{
+	}
+
+	public interface IComplementaryAccountEntityCollection
+	{
+	}
+
+	public interface IExecutionQuoteLineEntityCollection
+	{
+	}
+
+	public interface IExecutionQuoteLineExtraFeeDistributionEntityCollection
+	{
+	}
+
+	public interface IExecutionQuoteLineScheduleEventEntityCollection
+	{
+	}
+
+	public interface IProgressStateDocumentLineEntityCollection
+	{
+	}
+
+	public interface IPurchaseProgressStateDocumentLineEntityCollection
+	{
+	}
 }

@@ -1,3 +1,4 @@
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Third;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague
 {
     /// <summary>

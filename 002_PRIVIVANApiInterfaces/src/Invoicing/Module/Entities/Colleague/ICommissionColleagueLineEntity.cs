@@ -91,7 +91,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague
         /// Typed as the third-party contact base, not the colleague contact type that
         /// IColleagueEntity uses.
         /// </summary>
-        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Third.IContactComplexEntityMemberBase Contact
+        PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IContactComplexEntityMemberBase Contact
         {
             get;
         }

@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Services.DynamicQuery;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.BatchStatus;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Core;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.IBusinessLogicCommon.Core;
-using PRIVIVAN.Api.Interfaces.Framework.Security;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague

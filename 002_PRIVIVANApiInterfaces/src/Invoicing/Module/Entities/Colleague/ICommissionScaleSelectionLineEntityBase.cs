@@ -1,11 +1,6 @@
 using System;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Services.DynamicQuery;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.BatchStatus;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Core;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.IBusinessLogicCommon.Core;
-using PRIVIVAN.Api.Interfaces.Framework.Security;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague

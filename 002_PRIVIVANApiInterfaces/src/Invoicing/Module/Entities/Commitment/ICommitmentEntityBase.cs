@@ -1,3 +1,5 @@
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Commitment
 {
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;

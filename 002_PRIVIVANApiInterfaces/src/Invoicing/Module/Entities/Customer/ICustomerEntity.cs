@@ -17,12 +17,9 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Customer
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Maintenance;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Third;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos;
-	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Service.Logistics;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Maintenance;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities;
-	using global::PRIVIVAN.Api.Interfaces.Central.Common.ReportCenter;
-	using global::PRIVIVAN.Api.Interfaces.Pos.Module.Entities.Deal;
 	
 	using System.Runtime.InteropServices;
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

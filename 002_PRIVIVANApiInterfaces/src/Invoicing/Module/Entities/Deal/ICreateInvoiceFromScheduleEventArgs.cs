@@ -8,7 +8,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	using System.Collections.Generic;
 	//The following using is only here to find the types Type, Proxy, Entity etc...
 	using global::PRIVIVAN.Api.Interfaces.Misc;
-	using global::PRIVIVAN.Api.Interfaces.Client;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal;
 	
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

@@ -12,7 +12,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	using global::PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 	using global::PRIVIVAN.Api.Interfaces.Misc;
 	using global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos;
-	using global::PRIVIVAN.Api.Interfaces.Pos.Module.Entities.Deal;
 	
 	using System.Runtime.InteropServices;
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

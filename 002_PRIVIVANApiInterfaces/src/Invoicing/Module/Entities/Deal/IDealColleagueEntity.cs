@@ -8,7 +8,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 
 	//The following using is only here to find the types Type, Proxy, Entity etc...
 	using global::PRIVIVAN.Api.Interfaces.Misc;
-	using global::PRIVIVAN.Api.Interfaces.BusinessFramework.PrivivanHumanResource.Module.Entities.Deal;
 
     using System.Runtime.InteropServices;
 	using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

@@ -2,9 +2,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 {
     using System;
     using System.Runtime.InteropServices;
-    using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.DataManager;
-    using PRIVIVAN.Api.Interfaces.App;
-    using PRIVIVAN.Api.Interfaces.Physical.Entity;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
     using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
     using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;

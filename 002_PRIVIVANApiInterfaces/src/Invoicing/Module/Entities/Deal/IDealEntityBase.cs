@@ -1,7 +1,4 @@
 using System;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.DataManager;
-using PRIVIVAN.Api.Interfaces.App;
-using PRIVIVAN.Api.Interfaces.Physical.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.DataManager;
-using PRIVIVAN.Api.Interfaces.App;
-using PRIVIVAN.Api.Interfaces.Physical.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ItemRange;

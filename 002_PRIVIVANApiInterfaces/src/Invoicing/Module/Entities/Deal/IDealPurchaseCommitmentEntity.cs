@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using PRIVIVAN.Api.Interfaces.App;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.AnalyticAccounting;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Commitment;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PaymentTerm;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Misc.Workflow;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.Physical.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal

@@ -14,7 +14,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
     /// </summary>
     [PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator.ProxyfiedTypeAttribute("PRIVIVAN.Invoicing.Module.Entities.Deal.EquipmentEntity, PRIVIVAN.Invoicing.Module")]
     [System.Runtime.InteropServices.GuidAttribute("429E9971-21AB-4E4D-B4AB-653F2A81D5ED")]
-    public interface IEquipmentEntity : IEquipmentEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, IEntity, IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, System.IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
+    public interface IEquipmentEntity : IEquipmentEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, IEntity, IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, System.IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
     {
         
         #region Methods

@@ -14,7 +14,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
     /// </summary>
     [PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator.ProxyfiedTypeAttribute("PRIVIVAN.Invoicing.Module.Entities.Deal.EquipmentFamilyEntity, PRIVIVAN.Invoicing.Module")]
     [System.Runtime.InteropServices.GuidAttribute("8A4F60A1-300D-425B-A78D-D802DF2B933A")]
-    public interface IEquipmentFamilyEntity : IEquipmentEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, IEntity, IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, System.IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
+    public interface IEquipmentFamilyEntity : IEquipmentEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, IEntity, IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, System.IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
     {
         
         #region Methods

@@ -10,7 +10,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	/// </summary>
 	[Guid("C667D409-EFEA-4696-AAA3-3FE99DFB87AD")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Deal.ScheduleEventTypeResourceEntity, PRIVIVAN.Invoicing.Module")]
-	public interface IScheduleEventTypeResourceEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
+	public interface IScheduleEventTypeResourceEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
 	{
 		/// <summary>
 		/// Members marked EntityMemberValue are the stored values. Each one has a read-only member
@@ -55,7 +55,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	/// </summary>
 	[Guid("28DDD245-7B36-4A66-B0AB-32B35C38F069")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Deal.ScheduleRangeExceptionEntity, PRIVIVAN.Invoicing.Module")]
-	public interface IScheduleRangeExceptionEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
+	public interface IScheduleRangeExceptionEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
 	{
 		[EntityMemberValue()]
 		Guid? Id { get; set; }
@@ -122,7 +122,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	/// </summary>
 	[Guid("31461382-AD11-4031-8E9B-63F6538952B9")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Deal.ScheduleTimeEventEntity, PRIVIVAN.Invoicing.Module")]
-	public interface IScheduleTimeEventEntity : IScheduleEventEntityBase, IScheduleEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
+	public interface IScheduleTimeEventEntity : IScheduleEventEntityBase, IScheduleEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
 	{
 		[EntityMemberValue()]
 		Guid? ParentEventId { get; set; }
@@ -270,7 +270,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Deal
 	/// </summary>
 	[Guid("1BC625EF-DAFE-48B1-A731-C279D5F3185C")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Deal.SchedulerScheduleEventEntity, PRIVIVAN.Invoicing.Module")]
-	public interface ISchedulerScheduleEventEntity : Entities.Deal.IScheduleEventEntity, IScheduleEventEntityBase, IScheduleEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
+	public interface ISchedulerScheduleEventEntity : Entities.Deal.IScheduleEventEntity, IScheduleEventEntityBase, IScheduleEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
 	{
 		ISchedulerScheduleTimeEventEntityCollection TimeEvents { get; }
 	}

@@ -3,12 +3,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase {
     using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
     using PRIVIVAN.Api.Interfaces.Entity;
     using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-    using PRIVIVAN.Api.Interfaces.Indicator;
-    using PRIVIVAN.Api.Interfaces.Indicator.DataAccess;
     using PRIVIVAN.Api.Interfaces.Misc;
-    using PRIVIVAN.Api.Interfaces.Misc.ServerSide;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-    using PRIVIVAN.Api.Main.Interfaces.Misc;
     
     
     /// <summary>Proxy of the DocumentLineAssociationEntity entity.</summary>

@@ -4,18 +4,13 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase {
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
-    using PRIVIVAN.Api.Interfaces.Application;
     using PRIVIVAN.Api.Interfaces.Entity;
     using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Parsing.Entities;
-    using PRIVIVAN.Api.Interfaces.Indicator;
-    using PRIVIVAN.Api.Interfaces.Indicator.DataAccess;
     using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.CalculatedData;
     using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ItemRange;
     using PRIVIVAN.Api.Interfaces.Invoicing.Module.Types;
     using PRIVIVAN.Api.Interfaces.Misc;
-    using PRIVIVAN.Api.Interfaces.Misc.ServerSide;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-    using PRIVIVAN.Api.Main.Interfaces.Misc;
     
     
     /// <proxyFor>PRIVIVAN.Invoicing.Module.Entities.DocumentBase.DocumentLineEntityBase, PRIVIVAN.Invoicing.Module</proxyFor>

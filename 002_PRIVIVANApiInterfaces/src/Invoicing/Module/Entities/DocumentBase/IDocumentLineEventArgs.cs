@@ -1,7 +1,6 @@
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase {
     using PRIVIVAN.Api.Interfaces.Misc;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-    using PRIVIVAN.Api.Main.Interfaces.Misc;
     
     
     /// <proxyFor>PRIVIVAN.Invoicing.Module.Entities.DocumentBase.DocumentLineEventArgs, PRIVIVAN.Invoicing.Module</proxyFor>

@@ -1,14 +1,8 @@
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase {
     using System;
-    using PRIVIVAN.Api.Interfaces.Application;
     using PRIVIVAN.Api.Interfaces.Entity;
-    using PRIVIVAN.Api.Interfaces.Indicator;
-    using PRIVIVAN.Api.Interfaces.Indicator.DataAccess;
-    using PRIVIVAN.Api.Interfaces.ItemTracking;
     using PRIVIVAN.Api.Interfaces.Misc;
-    using PRIVIVAN.Api.Interfaces.Misc.ServerSide;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-    using PRIVIVAN.Api.Main.Interfaces.Misc;
     
     
     /// <proxyFor>PRIVIVAN.Invoicing.Module.Entities.DocumentBase.DocumentLineTrackingEntityBase, PRIVIVAN.Invoicing.Module</proxyFor>

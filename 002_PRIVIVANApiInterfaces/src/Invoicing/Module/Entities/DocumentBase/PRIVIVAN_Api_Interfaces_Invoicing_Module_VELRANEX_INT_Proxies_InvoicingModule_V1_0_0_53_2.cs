@@ -31,7 +31,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase
 	/// links, weights, lines and stock checks.
 	/// </summary>
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.DocumentBase.DocumentEntityBase, PRIVIVAN.Invoicing.Module")]
-	public interface IDocumentEntityBase : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
+	public interface IDocumentEntityBase : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, Misc.IProxy, IDisposable, IEquatable<Misc.IProxy>
 	{
 		[EntityMemberValue()]
 		Guid? Id { get; set; }

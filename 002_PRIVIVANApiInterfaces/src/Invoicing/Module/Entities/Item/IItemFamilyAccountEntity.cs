@@ -2,10 +2,7 @@ using System;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Reporting;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Excise;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Tax;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Currency;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 using PRIVIVAN.Api.Interfaces.Invoicing;
@@ -23,7 +20,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item
 	/// </summary>
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Item.ItemFamilyAccountEntity, PRIVIVAN.Invoicing.Module")]
 	[System.Runtime.InteropServices.GuidAttribute("85EA45E4-1EA1-4bf2-A16D-497AC61D5587")]
-	public interface IItemFamilyAccountEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IAccountEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
+	public interface IItemFamilyAccountEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IAccountEntityBase, PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
 	{
 		/// <summary>
 		/// ItemFamilyId

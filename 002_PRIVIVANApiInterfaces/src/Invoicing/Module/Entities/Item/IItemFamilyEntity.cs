@@ -20,7 +20,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item
 	/// </summary>
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Item.ItemFamilyEntity, PRIVIVAN.Invoicing.Module")]
 	[System.Runtime.InteropServices.GuidAttribute("8324a21a-35c1-49c9-8751-c70f58e5cadd")]
-	public interface IItemFamilyEntity : PRIVIVAN.Api.Interfaces.Invoicing.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
+	public interface IItemFamilyEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
 	{
 		/// <summary>
 		/// Id

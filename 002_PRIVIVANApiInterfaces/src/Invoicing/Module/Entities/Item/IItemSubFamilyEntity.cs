@@ -17,7 +17,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item
 	/// </summary>
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Item.ItemSubFamilyEntity, PRIVIVAN.Invoicing.Module")]
 	[System.Runtime.InteropServices.GuidAttribute("D516E7F5-6988-4AFC-BDBC-29FB06F98252")]
-	public interface IItemSubFamilyEntity : PRIVIVAN.Api.Interfaces.Invoicing.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
+	public interface IItemSubFamilyEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, PRIVIVAN.Api.Interfaces.Entity.IEntity, PRIVIVAN.Api.Interfaces.Entity.IApiEntity, PRIVIVAN.Api.Interfaces.Misc.IProxy, System.IDisposable, IEquatable<PRIVIVAN.Api.Interfaces.Misc.IProxy>
 	{
 		/// <summary>
 		/// Id

@@ -3,22 +3,12 @@ using System.Runtime.InteropServices;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ItemRange
 {
-  using PRIVIVAN.Api.Common;
-  using PRIVIVAN.Api.Common.Miscellaneous;
-  using PRIVIVAN.Api.Framework.Data;
   using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-  using PRIVIVAN.Api.Interfaces.DesktopClient.Job;
-  using PRIVIVAN.Api.Interfaces.DesktopClient.Job.EntityQuery;
   using PRIVIVAN.Api.Interfaces.Entity;
-  using PRIVIVAN.Api.Interfaces.Entity.Base;
-  using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Calculation;
   using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
   using PRIVIVAN.Api.Interfaces.Framework.Data;
-  using PRIVIVAN.Api.Interfaces.Framework.Data.Collection;
-  using PRIVIVAN.Api.Interfaces.Framework.Events;
   using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item;
   using PRIVIVAN.Api.Interfaces.Misc;
-  using PRIVIVAN.Api.Interfaces.Reporting;
   using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
   /// <summary>

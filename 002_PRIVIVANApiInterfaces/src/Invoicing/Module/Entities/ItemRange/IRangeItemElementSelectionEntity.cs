@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PRIVIVAN.Api.Framework.Data;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Entity.Base;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 

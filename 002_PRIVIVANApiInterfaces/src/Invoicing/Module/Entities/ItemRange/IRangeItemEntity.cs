@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PRIVIVAN.Api.Common;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Entities;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

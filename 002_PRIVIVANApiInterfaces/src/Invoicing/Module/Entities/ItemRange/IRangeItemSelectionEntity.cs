@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PRIVIVAN.Api.Common;
-using PRIVIVAN.Api.Framework.Data;
-using PRIVIVAN.Api.Framework.Data.Collection;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Entity.Base;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 

@@ -1,19 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PRIVIVAN.Api.Framework.Data;
-using PRIVIVAN.Api.Framework.Data.Collection;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-using PRIVIVAN.Api.Interfaces.DesktopClient.Job;
-using PRIVIVAN.Api.Interfaces.DesktopClient.Job.EntityQuery;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Entity.Base;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 using PRIVIVAN.Api.Interfaces.Framework.Data;
-using PRIVIVAN.Api.Interfaces.Framework.Data.Collection;
 using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.Reporting;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ItemRange

@@ -3,8 +3,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ItemTracking
   using System;
   using System.Runtime.InteropServices;
   using PRIVIVAN.Api.Interfaces.Entity;
-  using PRIVIVAN.Api.Interfaces.EntityModel;
-  using PRIVIVAN.Api.Interfaces.EntityModel.Projection;
   using PRIVIVAN.Api.Interfaces.Misc;
   using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
   /// <summary>

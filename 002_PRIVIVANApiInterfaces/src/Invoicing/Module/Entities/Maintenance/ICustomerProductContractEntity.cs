@@ -4,8 +4,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Maintenance
   using System.Runtime.InteropServices;
   using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
   using PRIVIVAN.Api.Interfaces.Entity;
-  using PRIVIVAN.Api.Interfaces.EntityModel;
-  using PRIVIVAN.Api.Interfaces.EntityModel.Projection;
   using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
   using PRIVIVAN.Api.Interfaces.Misc;
   using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

@@ -3,13 +3,11 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Maintenance
     using System;
     using System.Runtime.InteropServices;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-    using PRIVIVAN.Api.Common.Collections;
     using PRIVIVAN.Api.Interfaces;
     using PRIVIVAN.Api.Interfaces.Entity;
     using PRIVIVAN.Api.Interfaces.Misc;
     using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
     using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-    using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.Documents;
 
     /// <summary>
     /// <inheritdoc select="summary" />

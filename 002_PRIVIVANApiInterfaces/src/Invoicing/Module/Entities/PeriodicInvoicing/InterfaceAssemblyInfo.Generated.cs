@@ -1,3 +1,5 @@
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PeriodicInvoicing {
     /// <summary>
     /// The string is an assembly-qualified type name ("Type, Assembly") that this interface is

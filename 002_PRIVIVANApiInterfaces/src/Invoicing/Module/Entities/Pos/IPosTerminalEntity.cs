@@ -4,8 +4,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos
     using System.Runtime.InteropServices;
 
     using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-    using PRIVIVAN.Api.Interfaces.Common.CommonLogic.Entities;
-    using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Items;
     using PRIVIVAN.Api.Interfaces.Misc;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 

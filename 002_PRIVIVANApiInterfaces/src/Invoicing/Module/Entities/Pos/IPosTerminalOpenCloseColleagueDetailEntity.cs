@@ -3,7 +3,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos
     using System;
     using System.Runtime.InteropServices;
 
-    using PRIVIVAN.Api.Interfaces.Common.CommonLogic.Entities;
     using PRIVIVAN.Api.Interfaces.Entity;
     using PRIVIVAN.Api.Interfaces.Misc;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

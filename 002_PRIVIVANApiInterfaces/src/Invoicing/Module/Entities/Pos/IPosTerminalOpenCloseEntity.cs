@@ -5,7 +5,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos
 
     using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
     using PRIVIVAN.Api.Interfaces.Entity;
-    using PRIVIVAN.Api.Interfaces.Entity.Specialized;
     using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase.Hash;
     using PRIVIVAN.Api.Interfaces.Misc;
     using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;

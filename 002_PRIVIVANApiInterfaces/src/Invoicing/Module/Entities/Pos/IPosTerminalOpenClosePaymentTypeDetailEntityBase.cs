@@ -5,11 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
-using PRIVIVAN.Api.Common;
-using PRIVIVAN.Api.Data;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Framework;
-using PRIVIVAN.Api.Framework.Shell;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 #endregion

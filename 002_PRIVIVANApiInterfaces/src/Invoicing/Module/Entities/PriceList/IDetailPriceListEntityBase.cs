@@ -5,12 +5,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
-using PRIVIVAN.Api.Common;
-using PRIVIVAN.Api.Data;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Framework;
-using PRIVIVAN.Api.Framework.Shell;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague;
 
 #endregion
     

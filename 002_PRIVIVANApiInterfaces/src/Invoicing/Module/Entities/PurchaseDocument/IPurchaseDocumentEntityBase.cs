@@ -1,6 +1,7 @@
 using System;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PurchaseDocument
 {

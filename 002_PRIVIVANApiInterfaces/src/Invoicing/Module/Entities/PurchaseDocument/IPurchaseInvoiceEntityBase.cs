@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Commitment;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PurchaseDocument
 {

@@ -390,10 +390,10 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Reminder
         /// Member objects give typed access to each field, with currency-aware types for currency
         /// amounts and codes; all are get-only references.
         /// </summary>
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyAmountEntityMember CommitmentCurrencyDueAmountLookupMember { get;}
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICurrencyAmountEntityMember CommitmentCurrencyDueAmountLookupMember { get;}
         
         
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyAmountEntityMember CommitmentCurrencyDueAmountMember { get;}
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICurrencyAmountEntityMember CommitmentCurrencyDueAmountMember { get;}
         
         
         global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyIdEntityMember CommitmentCurrencyIdLookupMember { get;}
@@ -402,10 +402,10 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Reminder
         global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyIdEntityMember CommitmentCurrencyIdMember { get;}
         
         
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyAmountEntityMember CommitmentCurrencyTotalAmountLookupMember { get;}
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICurrencyAmountEntityMember CommitmentCurrencyTotalAmountLookupMember { get;}
         
         
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyAmountEntityMember CommitmentCurrencyTotalAmountMember { get;}
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICurrencyAmountEntityMember CommitmentCurrencyTotalAmountMember { get;}
         
         
         global::PRIVIVAN.Api.Interfaces.Entity.IReadOnlyDateEntityMember CommitmentDateLookupMember { get;}

@@ -6,6 +6,7 @@ using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Customer;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument
 {

@@ -3,10 +3,8 @@ using System;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Entities;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.WebSynchronization.Entities;
-using PRIVIVAN.Api.Interfaces.Framework.Entity;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
 

@@ -1,3 +1,4 @@
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Settlement
 {
     /// <summary>

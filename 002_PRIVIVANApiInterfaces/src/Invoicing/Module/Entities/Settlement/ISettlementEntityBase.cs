@@ -1,20 +1,13 @@
 using System;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Document;
 using System.Diagnostics.CodeAnalysis;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.InvoicingTransfer;
-using PRIVIVAN.Api.Main.Interfaces.DynamicMethodInvocation;
-using PRIVIVAN.Api.Main.Interfaces.DynamicMemberAccess;
-using PRIVIVAN.Api.Main.Interfaces.DynamicTypeConstruction;
-using PRIVIVAN.Api.Main.Interfaces.DynamicMethodInvocation.Lateral.Generated;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Commitment;
 using PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities;
-using PRIVIVAN.Api.Interfaces.Accounting.Module.Entities.Currency;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Main.Interfaces.DynamicMemberAccess.Lateral.Generated;
-using PRIVIVAN.Api.Main.Interfaces.DynamicTypeConstruction.Lateral.Generated;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Settlement
 {

@@ -4,20 +4,9 @@ using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Framework;
 using PRIVIVAN.Api.Interfaces.Framework.Data;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
 using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Framework.Data.Services;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Parameters;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.DomainServices;
-using PRIVIVAN.Api.Interfaces.Invoicing.Misc;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Purchase;
-using PRIVIVAN.Api.Interfaces.Entity.EntityCollection;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Stock;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Invoice;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SettlementMode
 {
@@ -100,7 +89,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SettlementMode
         /// <summary>
         /// Gets the "BillForDiscountAccountMember" member value.
         /// </summary>
-        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common.IGeneralAccountEntityMember BillForDiscountAccountMember { get; }
+        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IGeneralAccountEntityMember BillForDiscountAccountMember { get; }
         /// <summary>
         /// Gets the "BillForDiscountBookMember" member value.
         /// </summary>

@@ -4,20 +4,9 @@ using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Framework;
 using PRIVIVAN.Api.Interfaces.Framework.Data;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
 using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Framework.Data.Services;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Parameters;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.DomainServices;
-using PRIVIVAN.Api.Interfaces.Invoicing.Misc;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Purchase;
-using PRIVIVAN.Api.Interfaces.Entity.EntityCollection;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Stock;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Invoice;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping
 {
@@ -26,7 +15,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping
 	/// </summary>
 	[Guid("74784444-7A49-4e89-B17C-8E76C765EDC2")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Shipping.ShippingAccountEntity, PRIVIVAN.Invoicing.Module")]
-    public interface IShippingAccountEntity : global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common.IAccountEntityBase
+    public interface IShippingAccountEntity : global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IAccountEntityBase
     {
 		#region Methods
 

@@ -4,20 +4,9 @@ using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Misc;
 using PRIVIVAN.Api.Interfaces.Framework;
 using PRIVIVAN.Api.Interfaces.Framework.Data;
-using PRIVIVAN.Api.Interfaces.Common.Misc;
 using PRIVIVAN.Api.Interfaces.Framework.Data.EntityBase;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Framework.Data.Services;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Parameters;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.DomainServices;
-using PRIVIVAN.Api.Interfaces.Invoicing.Misc;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Purchase;
-using PRIVIVAN.Api.Interfaces.Entity.EntityCollection;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.TemporaryEntities.Stock;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Invoice;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping
 {
@@ -26,7 +15,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping
 	/// </summary>
 	[Guid("4626A67E-A25D-45c4-867D-06BE6004CA19")]
 	[ProxyfiedType("PRIVIVAN.Invoicing.Module.Entities.Shipping.ShippingEntity, PRIVIVAN.Invoicing.Module")]
-    public interface IShippingEntity : global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common.IInvoicingEntityBase
+    public interface IShippingEntity : global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase
     {
 		#region Methods
 
@@ -108,11 +97,11 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping
         /// <summary>
         /// Gets the "CarrierAddress" member value.
         /// </summary>
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common.ICarrierAddressComplexEntityMember CarrierAddress { get; }
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICarrierAddressComplexEntityMember CarrierAddress { get; }
         /// <summary>
         /// Gets the "CarrierContact" member value.
         /// </summary>
-        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Common.ICarrierContactComplexEntityMember CarrierContact { get; }
+        global::PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ICarrierContactComplexEntityMember CarrierContact { get; }
         /// <summary>
         /// Gets the "IdMember" member value.
         /// </summary>

@@ -20,7 +20,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument
         
         PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IDocumentEntityBase, 
         
-        PRIVIVAN.Api.Interfaces.Invoicing.Module.IInvoicingEntityBase, 
+        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, 
         
         PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, 
         
@@ -131,7 +131,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument
     public interface IPutAwayStockDocumentEntity : PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument.IStockDocumentEntityBase, 
         PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IDocumentEntity<PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument.IStockDocumentLineEntityBase>, 
         PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase.IDocumentEntityBase, 
-        PRIVIVAN.Api.Interfaces.Invoicing.Module.IInvoicingEntityBase, 
+        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.IInvoicingEntityBase, 
         PRIVIVAN.Api.Interfaces.BusinessFramework.BusinessLogic.Entities.IBusinessEntityBase, 
         PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Services.Synchronization.ISynchronizableEntityBase, 
         PRIVIVAN.Api.Interfaces.Entity.IEntity, 

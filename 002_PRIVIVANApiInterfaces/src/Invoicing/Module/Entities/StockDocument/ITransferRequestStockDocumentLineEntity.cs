@@ -7,7 +7,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Linq;
-	using global::PRIVIVAN.Api.DB.Values;
 	using global::PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 	using global::PRIVIVAN.Api.Interfaces.Entity;
 	using global::PRIVIVAN.Api.Interfaces.Misc;

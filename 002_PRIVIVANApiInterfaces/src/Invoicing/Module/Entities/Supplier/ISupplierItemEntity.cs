@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
-using PRIVIVAN.Api.Main.Misc;
 
 #pragma warning disable 1591, 0419
 

@@ -327,7 +327,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument
         /// <summary>
         /// Currency members use dedicated descriptor types rather than the generic read-only ones.
         /// </summary>
-        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument.ICurrencyIdEntityMember CurrencyIdMember
+        PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument.ICurrencyIdEntityMember CurrencyIdMember
         {
             get;
         }

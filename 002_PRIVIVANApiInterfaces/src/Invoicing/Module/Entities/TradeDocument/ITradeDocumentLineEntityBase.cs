@@ -4,12 +4,8 @@ using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.DocumentBase;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Framework.BusinessLogic.Parsing.Entities;
-using PRIVIVAN.Api.Interfaces.Framework.Analytics;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.CalculatedData;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Toolbox;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.ConstructionSite;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument;
-using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocumentDispatching;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.TradeDocument
 {
