@@ -8,4 +8,40 @@ namespace PRIVIVAN.Api.Interfaces.Controls.Editors
     public interface ICheckBoxEditor
     {
     }
+
+    public interface IColorEditor
+    {
+    }
+
+    public interface IDateTimeEditor
+    {
+    }
+
+    public interface IImageComboEditor
+    {
+    }
+
+    public interface ILinkLabelEditor
+    {
+    }
+
+    public interface IMemoEditor
+    {
+    }
+
+    public interface INumberEditor
+    {
+    }
+
+    public interface IPictureEditor
+    {
+    }
+
+    public interface IRichTextEditor
+    {
+    }
+
+    public interface ITimeEditor
+    {
+    }
 }

@@ -8,4 +8,16 @@ namespace PRIVIVAN.Api.Interfaces.Form
     public interface IEntryForm
     {
     }
+
+    public interface IApiEntryForm
+    {
+    }
+
+    public interface IEntryFormFactoryArgs
+    {
+    }
+
+    public interface IForm
+    {
+    }
 }

@@ -68,4 +68,28 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities
 	public interface IForFilterTimeEntityMember
 	{
 	}
+
+	public interface IEconomicReasonEntity
+	{
+	}
+
+	public interface INafEntity
+	{
+	}
+
+	public interface IStandardTextEntity
+	{
+	}
+
+	public interface IStateEntity
+	{
+	}
+
+	public interface IUnitEntity
+	{
+	}
+
+	public interface IZipCodeEntity
+	{
+	}
 }

@@ -4,4 +4,16 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.AnalyticAccounting
 	public interface IAnalyticAccountingComplexEntityMember
 	{
 	}
+
+	public interface IAnalyticGridEntity
+	{
+	}
+
+	public interface IAnalyticPlanEntity
+	{
+	}
+
+	public interface IAnalyticPlanItemEntity
+	{
+	}
 }

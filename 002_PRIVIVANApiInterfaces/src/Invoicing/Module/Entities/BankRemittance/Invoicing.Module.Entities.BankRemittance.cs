@@ -135,4 +135,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BankRemittance
 	public interface IBankRemittanceLineEntityCollectionBase
 	{
 	}
+
+	public interface IDisbursementEntity
+	{
+	}
 }

@@ -40,4 +40,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Colleague
 	public interface ICountryStringEntityMember
 	{
 	}
+
+	public interface IColleagueFunctionEntity
+	{
+	}
 }

@@ -36,4 +36,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Customer
 	public interface IPeriodicInvoicingEntityCollection
 	{
 	}
+
+	public interface ICustomerSubFamilyEntity
+	{
+	}
 }

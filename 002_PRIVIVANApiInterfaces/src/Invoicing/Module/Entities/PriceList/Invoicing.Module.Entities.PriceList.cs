@@ -48,4 +48,32 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PriceList
 	public interface IThirdPriceListFlatEntityCollection
 	{
 	}
+
+	public interface ICustomerDiscountCouponPriceListEntity
+	{
+	}
+
+	public interface ICustomerPriceListCategoryEntity
+	{
+	}
+
+	public interface ICustomerPriceListEntity
+	{
+	}
+
+	public interface ICustomerPromotionEntity
+	{
+	}
+
+	public interface ISupplierPriceListCategoryEntity
+	{
+	}
+
+	public interface ISupplierPriceListEntity
+	{
+	}
+
+	public interface ISupplierPromotionEntity
+	{
+	}
 }

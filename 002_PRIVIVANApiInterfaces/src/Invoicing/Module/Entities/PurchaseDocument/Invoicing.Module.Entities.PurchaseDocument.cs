@@ -24,4 +24,12 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.PurchaseDocument
 	public interface IReturnPurchaseInvoiceLineEntityCollection
 	{
 	}
+
+	public interface IDepositCreditMemoPurchaseDocumentEntity
+	{
+	}
+
+	public interface IProcessOrderPurchaseDocumentEntity
+	{
+	}
 }

@@ -72,4 +72,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SaleDocument
 	public interface IWebSynchronizationInfoEntityCollection<T>
 	{
 	}
+
+	public interface IDepositCreditMemoSaleDocumentEntity
+	{
+	}
 }

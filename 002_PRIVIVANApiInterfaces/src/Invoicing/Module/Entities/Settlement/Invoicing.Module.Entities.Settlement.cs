@@ -4,4 +4,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Settlement
 	public interface IUnpaidSaleSettlementLineEntityCollection
 	{
 	}
+
+	public interface ISupplierSettlementEntity
+	{
+	}
 }

@@ -60,4 +60,28 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.StockDocument
 	public interface ITransitMultiLocationComplexEntityMember
 	{
 	}
+
+	public interface IAssemblyStockDocumentEntity
+	{
+	}
+
+	public interface IDisassemblyStockDocumentEntity
+	{
+	}
+
+	public interface IProcessAssemblyEntity
+	{
+	}
+
+	public interface IProcessDisassemblyEntity
+	{
+	}
+
+	public interface IProcessTransferEntity
+	{
+	}
+
+	public interface ITransferOrderStockDocumentEntity
+	{
+	}
 }

@@ -4,4 +4,8 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Supplier
 	public interface ISupplierItemEntityCollection
 	{
 	}
+
+	public interface ISupplierSubFamilyEntity
+	{
+	}
 }

@@ -3,7 +3,6 @@ using PRIVIVAN.Api.Interfaces.Controls;
 using PRIVIVAN.Api.Interfaces.Controls.DataGrid;
 using PRIVIVAN.Api.Interfaces.Controls.Editors;
 using PRIVIVAN.Api.Interfaces.Controls.List;
-using PRIVIVAN.Api.Interfaces.Controls.Toolbar;
 using PRIVIVAN.Api.Interfaces.Controls.TreeList;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Form;
@@ -12,6 +11,7 @@ using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Intrastat.ServiceIntrast
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.SettlementMode;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Shipping;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities;
 
 
 #region Generated proxifying interfaces, do not edit

@@ -1,16 +1,13 @@
 using PRIVIVAN.Api.Main.Interfaces;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Entity;
-using PRIVIVAN.Api.Interfaces.Data;
 using PRIVIVAN.Api.Interfaces.Form;
 using PRIVIVAN.Api.Interfaces.Controls;
 using PRIVIVAN.Api.Interfaces.Controls.DataGrid;
 using PRIVIVAN.Api.Interfaces.Controls.Editors;
 using PRIVIVAN.Api.Interfaces.Controls.List;
-using PRIVIVAN.Api.Interfaces.Controls.Printing;
 using PRIVIVAN.Api.Interfaces.Controls.TreeList;
 using PRIVIVAN.Api.Interfaces.Misc;
-using PRIVIVAN.Api.Interfaces.Form.Impl;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Windows.Forms
 {

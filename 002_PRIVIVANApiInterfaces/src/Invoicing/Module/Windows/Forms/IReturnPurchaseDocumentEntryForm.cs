@@ -14,7 +14,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Windows.Forms
 	public interface IReturnPurchaseDocumentEntryForm : IDeliveryEntryFormBase, IEntryForm, IForm, IProxy, IDisposable, IEquatable<IProxy>, IApiEntryForm
 	{
 		// The record is typed as a purchase order delivery process entity, not a return entity.
-		IProcessDeliveryOrderPurchaseDocumentEntity Entity
+		IProcessDeliveryPurchaseOrderDocumentEntity Entity
 		{
 			get;
 		}

@@ -15,7 +15,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Windows.Forms
 	{
 		// Typed as a sale order delivery process record, matching the delivery workflow used for
 		// returns.
-		IProcessDeliveryOrderSaleDocumentEntity Entity
+		IProcessDeliverySaleOrderDocumentEntity Entity
 		{
 			get;
 		}

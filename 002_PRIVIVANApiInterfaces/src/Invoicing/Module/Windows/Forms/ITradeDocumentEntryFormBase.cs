@@ -8,8 +8,6 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Windows.Forms
     using PRIVIVAN.Api.Interfaces.Controls.TreeList;
     using PRIVIVAN.Api.Interfaces.Entity;
     using PRIVIVAN.Api.Interfaces.Controls.DataGrid;
-    using PRIVIVAN.Api.Misc;
-    using PRIVIVAN.Api.Misc.Exceptions;
     using PRIVIVAN.Api.Interfaces;
     using PRIVIVAN.Api.Interfaces.Controls;
     using System.Collections.Generic;

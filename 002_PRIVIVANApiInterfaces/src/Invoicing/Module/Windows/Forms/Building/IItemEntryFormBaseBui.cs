@@ -5,7 +5,6 @@ using PRIVIVAN.Api.Interfaces.Controls.List;
 using PRIVIVAN.Api.Interfaces.Controls.TreeList;
 using PRIVIVAN.Api.Interfaces.Entity;
 using PRIVIVAN.Api.Interfaces.Form;
-using PRIVIVAN.Api.Interfaces.SysRegion.Module.Windows.Forms;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 

@@ -1,5 +1,4 @@
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Item;
-using PRIVIVAN.Api.Interfaces.SysRegion.Module.Windows.Forms;
 using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 
 

@@ -2,7 +2,6 @@ using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Api.Interfaces.Form;
 using PRIVIVAN.Api.Interfaces.Controls.Editors;
 using PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Pos;
-using PRIVIVAN.Api.Interfaces.Controls.Memos;
 
 namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Windows.Forms.Pos.BackOffice
 {
