@@ -2,6 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using PRIVIVAN.Api.Extension;
+using PRIVIVAN.Api.Interfaces.Schema;
+using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
+using PRIVIVAN.Api.Interfaces.UserDefinedForm;
+using PRIVIVAN.Api.Main.Interfaces.InterfaceGenerator;
 using PRIVIVAN.Host;
 using Xunit;
 
@@ -69,6 +73,21 @@ namespace ExtensionGestion.Tests
 
             Assert.True(extension.ConfirmUserDefinedSchemaObjectDelete(TableName, null));
             Assert.True(extension.ConfirmUserDefinedSchemaObjectDelete(TableName, "xy_VELRANEX_Libelle"));
+        }
+
+        [Fact]
+        public void CustomTableContractsNameTheSchemaTableAndColumns()
+        {
+            string TableOf(Type type) => ((UserDefinedTableAttribute)Attribute.GetCustomAttribute(type, typeof(UserDefinedTableAttribute))).TableName;
+            string ColumnOf(string property) => ((UserDefinedMemberAttribute)Attribute.GetCustomAttribute(
+                typeof(IMa_premiere_table_perso_apiEntity).GetProperty(property), typeof(UserDefinedMemberAttribute))).MemberName;
+
+            Assert.Equal(VELRANEX_Ma_premiere_table_perso_apiSchemaTable.VELRANEX_Ma_premiere_table_perso_apiTableName, TableOf(typeof(IMa_premiere_table_perso_apiEntity)));
+            Assert.Equal(TableOf(typeof(IMa_premiere_table_perso_apiEntity)), TableOf(typeof(IMa_premiere_table_perso_apiEntryForm)));
+            Assert.Equal(VELRANEX_Ma_premiere_table_perso_apiSchemaTable.sysIdColumnName, ColumnOf("sysId"));
+            Assert.Equal(ColumnOf("sysId"), ColumnOf("sysIdMember"));
+            Assert.Equal(VELRANEX_Ma_premiere_table_perso_apiSchemaTable.VELRANEX_LibelleColumnName, ColumnOf("Libelle"));
+            Assert.Equal(ColumnOf("Libelle"), ColumnOf("LibelleMember"));
         }
     }
 }

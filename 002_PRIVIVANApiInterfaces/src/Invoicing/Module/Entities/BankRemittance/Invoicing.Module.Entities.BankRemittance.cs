@@ -131,7 +131,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BankRemittance
 		
 		#endregion
 	}
-
+	
 	public interface IBankRemittanceLineEntityCollectionBase
 	{
 	}

@@ -152,7 +152,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.BarCodeScanners
 		
 		#endregion
 	}
-
+	
 	public interface IBarCodeEntityCollection
 	{
 	}

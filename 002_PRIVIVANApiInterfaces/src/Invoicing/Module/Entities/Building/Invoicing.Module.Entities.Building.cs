@@ -275,7 +275,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Entities.Building
 		PRIVIVAN.Api.Interfaces.Entity.IReadOnlyDecimalEntityMember VatRateMember { get; }
 		#endregion
 	}
-
+	
 	public interface IAmendmentEntityCollection
 	{
 	}
