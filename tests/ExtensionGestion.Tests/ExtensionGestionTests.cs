@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using PRIVIVAN.Api.Extension;
 using PRIVIVAN.Api.Interfaces.Schema;
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
@@ -36,20 +35,6 @@ namespace ExtensionGestion.Tests
                 "Menu: Ma table perso api 6c5a99a9-36b6-48ab-9d9c-88c5dcb5c29b 74c70b28-1299-4566-8b2a-3f788306338a table " + TableName,
                 "Delete " + TableName + ": yes",
             }, lines);
-        }
-
-        [Fact]
-        public void InitialisationRegistersTheMenuOfTheCustomTable()
-        {
-            var extension = new ExtensionHost().Load(ExtensionPath);
-
-            Assert.True(extension.OnInitialized(new Errors()));
-
-            var menu = Assert.Single(extension.UserDefinedMenus);
-            Assert.Equal("Ma table perso api", menu.Caption);
-            Assert.Equal(new Guid("6c5a99a9-36b6-48ab-9d9c-88c5dcb5c29b"), menu.MenuId);
-            Assert.Equal(new Guid("74c70b28-1299-4566-8b2a-3f788306338a"), menu.ParentMenuId);
-            Assert.Equal(TableName, menu.TableName);
         }
 
         [Fact]
