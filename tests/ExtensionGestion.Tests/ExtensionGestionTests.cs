@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using PRIVIVAN.Api.Extension;
+using PRIVIVAN.Api.Interfaces.Invoicing.Module.Types;
 using PRIVIVAN.Api.Interfaces.Schema;
 using PRIVIVAN.Api.Interfaces.UserDefinedEntity;
 using PRIVIVAN.Api.Interfaces.UserDefinedForm;
@@ -73,6 +74,17 @@ namespace ExtensionGestion.Tests
             Assert.Equal(ColumnOf("sysId"), ColumnOf("sysIdMember"));
             Assert.Equal(VELRANEX_Ma_premiere_table_perso_apiSchemaTable.VELRANEX_LibelleColumnName, ColumnOf("Libelle"));
             Assert.Equal(ColumnOf("Libelle"), ColumnOf("LibelleMember"));
+        }
+
+        [Fact]
+        public void PriceListDiscountAmountCompositesAreTheirBaseWithTheVatExcludedDiscountAmountBit()
+        {
+            foreach (PriceListCalculationType value in Enum.GetValues(typeof(PriceListCalculationType)))
+            {
+                var name = value.ToString();
+                if (name.EndsWith("AndDiscountAmount"))
+                    Assert.Equal((PriceListCalculationType)Enum.Parse(typeof(PriceListCalculationType), name.Substring(0, name.Length - "AndDiscountAmount".Length)) | PriceListCalculationType.DiscountAmountVatExcluded, value);
+            }
         }
     }
 }

@@ -53,7 +53,7 @@ namespace PRIVIVAN.Api.Interfaces.Invoicing.Module.Types
         SalePriceVatExcludedCoefficientAndDiscountRate = 1028,
         SalePriceVatExcludedCoefficientAndVat = 1056,
         SalePriceVatIncluded = 2,
-        SalePriceVatIncludedAndDiscountAmount = 18,
+        SalePriceVatIncludedAndDiscountAmount = 10,
         SalePriceVatIncludedAndDiscountRate = 6,
         SalePriceVatIncludedAndVat = 34,
         SalePriceVatIncludedCoefficient = 2048,
